@@ -96,14 +96,13 @@ namespace GarviTia.Tests
       return form;
     }
 
-    public static bool Pump(Func<bool> done)
+    public static void Pump(Func<bool> done)
     {
       for (int i = 0; i < 500 && !done(); i++)
       {
         Application.DoEvents();
         Thread.Sleep(10);
       }
-      return done();
     }
 
     /// <summary>
