@@ -237,6 +237,10 @@ namespace GarviTia
             {
               sSearchWord = matchThreeDigits.Value;
             }
+            else
+            {
+              sSearchWord = null;
+            }
           }
         }
       }
@@ -1560,7 +1564,10 @@ namespace GarviTia
           string sName = System.IO.Path.GetFileName(sPath);
           string strDirectory = System.IO.Path.GetFullPath(sPath.Remove(sPath.LastIndexOf(sName)));
           string[] strLabelFiles = System.IO.Directory.GetFiles(strDirectory, sName);
-          sPath = strLabelFiles[0];
+          if (strLabelFiles.Length == 1)
+          {
+            sPath = strLabelFiles[0];
+          }
         }
         // Unlike the other installers, the launcher stays open after this start.
         System.Diagnostics.Process.Start(sPath);
@@ -1754,6 +1761,7 @@ namespace GarviTia
         {
           TextReader tr = new StreamReader(sVersionFileName);
           string data = tr.ReadToEnd();
+          tr.Close();
 
           Match matchFourDigits = Regex.Match(data, @"([0-9]+).([0-9]+).([0-9]+).([0-9]+)");
           Match matchThreeDigits = Regex.Match(data, @"([0-9]+).([0-9]+).([0-9]+)");
