@@ -31,7 +31,7 @@ namespace GarviTia
     string sVersionLabEXCEL;
     string sVersionDynamII;
     string sVersionWynsert;
-    string sVersionZEROMATCConfigurator;
+    string sVersionZEROMATICConfigurator;
     string sVersionZEROTRONICCommunicator;
     string sVersionFirmwareLoader;
 
@@ -1836,17 +1836,17 @@ namespace GarviTia
       {
         strUrl = Properties.Settings.Default.ZEROMATICConfiguratorVersionInfo;
         strSearchWord = "ZEROMATIC Configurator";
-        sVersionZEROMATCConfigurator = SearchVersion(strUrl, strSearchWord);
+        sVersionZEROMATICConfigurator = SearchVersion(strUrl, strSearchWord);
       }
       else
       {
         try
         {
-          sVersionZEROMATCConfigurator = FileVersionInfo.GetVersionInfo(Properties.Settings.Default.ZEROMATICConfigurator).ProductVersion;
+          sVersionZEROMATICConfigurator = FileVersionInfo.GetVersionInfo(Properties.Settings.Default.ZEROMATICConfigurator).ProductVersion;
         }
         catch
         {
-          sVersionZEROMATCConfigurator = "";
+          sVersionZEROMATICConfigurator = "";
         }
       }
 
@@ -1917,7 +1917,7 @@ namespace GarviTia
       LabEXCELInstallation.Text += "\r\n" + sVersionLabEXCEL;
       DYNAMIIInstallation.Text += "\r\n" + sVersionDynamII;
       WynsertInstallation.Text += "\r\n" + sVersionWynsert;
-      ZEROMATICInstallation.Text += "\r\n" + sVersionZEROMATCConfigurator;
+      ZEROMATICInstallation.Text += "\r\n" + sVersionZEROMATICConfigurator;
       ZEROTRONICInstallation.Text += "\r\n" + sVersionZEROTRONICCommunicator;
       firmwareInstallation.Text += "\r\n" + sVersionFirmwareLoader;
     }
