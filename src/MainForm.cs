@@ -1390,12 +1390,12 @@ namespace GarviTia
           // directory. Example: "Setup\x*.exe" gives "<current dir>\Setup\". A missing folder
           // throws, and the catch shows the browser message.
           string strDirectory = System.IO.Path.GetFullPath(sPath.Remove(sPath.LastIndexOf(sName)));
-          string[] strLabelFiles = System.IO.Directory.GetFiles(strDirectory, sName);
+          string[] strSetupFiles = System.IO.Directory.GetFiles(strDirectory, sName);
           // Only exactly one match replaces the pattern; with none or several, sPath keeps the
           // pattern.
-          if (strLabelFiles.Length == 1)
+          if (strSetupFiles.Length == 1)
           {
-            sPath = strLabelFiles[0];
+            sPath = strSetupFiles[0];
           }
         }
 
@@ -1436,10 +1436,10 @@ namespace GarviTia
         {
           string sName = System.IO.Path.GetFileName(sPath);
           string strDirectory = System.IO.Path.GetFullPath(sPath.Remove(sPath.LastIndexOf(sName)));
-          string[] strLabelFiles = System.IO.Directory.GetFiles(strDirectory, sName);
-          if (strLabelFiles.Length == 1)
+          string[] strSetupFiles = System.IO.Directory.GetFiles(strDirectory, sName);
+          if (strSetupFiles.Length == 1)
           {
-            sPath = strLabelFiles[0];
+            sPath = strSetupFiles[0];
           }
         }
 
@@ -1478,10 +1478,10 @@ namespace GarviTia
         {
           string sName = System.IO.Path.GetFileName(sPath);
           string strDirectory = System.IO.Path.GetFullPath(sPath.Remove(sPath.LastIndexOf(sName)));
-          string[] strLabelFiles = System.IO.Directory.GetFiles(strDirectory, sName);
-          if (strLabelFiles.Length == 1)
+          string[] strSetupFiles = System.IO.Directory.GetFiles(strDirectory, sName);
+          if (strSetupFiles.Length == 1)
           {
-            sPath = strLabelFiles[0];
+            sPath = strSetupFiles[0];
           }
         }
 
@@ -1520,10 +1520,10 @@ namespace GarviTia
         {
           string sName = System.IO.Path.GetFileName(sPath);
           string strDirectory = System.IO.Path.GetFullPath(sPath.Remove(sPath.LastIndexOf(sName)));
-          string[] strLabelFiles = System.IO.Directory.GetFiles(strDirectory, sName);
-          if (strLabelFiles.Length == 1)
+          string[] strSetupFiles = System.IO.Directory.GetFiles(strDirectory, sName);
+          if (strSetupFiles.Length == 1)
           {
-            sPath = strLabelFiles[0];
+            sPath = strSetupFiles[0];
           }
         }
 
@@ -1563,10 +1563,10 @@ namespace GarviTia
         {
           string sName = System.IO.Path.GetFileName(sPath);
           string strDirectory = System.IO.Path.GetFullPath(sPath.Remove(sPath.LastIndexOf(sName)));
-          string[] strLabelFiles = System.IO.Directory.GetFiles(strDirectory, sName);
-          if (strLabelFiles.Length == 1)
+          string[] strSetupFiles = System.IO.Directory.GetFiles(strDirectory, sName);
+          if (strSetupFiles.Length == 1)
           {
-            sPath = strLabelFiles[0];
+            sPath = strSetupFiles[0];
           }
         }
         // Unlike the other installers, the launcher stays open after this start.
@@ -1794,12 +1794,12 @@ namespace GarviTia
         {
           string sName = System.IO.Path.GetFileName(sPathAndFile);
           string strDirectory = System.IO.Path.GetFullPath(sPathAndFile.Remove(sPathAndFile.LastIndexOf(sName)));
-          string[] strLabelFiles = System.IO.Directory.GetFiles(strDirectory, sName);
+          string[] strSetupFiles = System.IO.Directory.GetFiles(strDirectory, sName);
           // Only exactly one matching setup file is used; otherwise the pattern itself goes to
           // GetVersionInfo, which throws and gives "".
-          if (strLabelFiles.Length == 1)
+          if (strSetupFiles.Length == 1)
           {
-            sPathAndFile = strLabelFiles[0];
+            sPathAndFile = strSetupFiles[0];
           }
         }
         try
@@ -1889,10 +1889,10 @@ namespace GarviTia
         {
           string sName = System.IO.Path.GetFileName(sPathAndFile);
           string strDirectory = System.IO.Path.GetFullPath(sPathAndFile.Remove(sPathAndFile.LastIndexOf(sName)));
-          string[] strLabelFiles = System.IO.Directory.GetFiles(strDirectory, sName);
-          if (strLabelFiles.Length == 1)
+          string[] strSetupFiles = System.IO.Directory.GetFiles(strDirectory, sName);
+          if (strSetupFiles.Length == 1)
           {
-            sPathAndFile = strLabelFiles[0];
+            sPathAndFile = strSetupFiles[0];
           }
         }
         try
