@@ -161,7 +161,7 @@ namespace GarviTia
     string SearchVersion(string _sUrl, string _sSearchWord)
     {
       // Search version
-      string sSearchWord = null;
+      string sVersion = null;
       // Returns the first version number found near _sSearchWord on the page at _sUrl. The word is
       // searched for only after the "Applications:" marker, and earlier mentions are ignored.
       // Returns null if the page cannot be read, the marker or word is absent, or no number
@@ -212,41 +212,41 @@ namespace GarviTia
             // The window is at most 500 characters from the search word, cut short at the end of
             // the page. Example: word at index 1000 of a 1200-character page gives a 200-character
             // window; at index 100 it gives characters 100 to 599.
-            sSearchWord = sContent.Substring(iAppTypeIdx, Math.Min(500, sContent.Length - iAppTypeIdx));
+            sVersion = sContent.Substring(iAppTypeIdx, Math.Min(500, sContent.Length - iAppTypeIdx));
             // Int32.MaxValue marks "no match", so the comparison below needs no separate success
             // flags.
             int iIdxFourDigits = Int32.MaxValue;
             int iIdxThreeDigits = Int32.MaxValue;
-            Match matchFourDigits = Regex.Match(sSearchWord, @"([0-9]+).([0-9]+).([0-9]+).([0-9]+)");
-            Match matchThreeDigits = Regex.Match(sSearchWord, @"([0-9]+).([0-9]+).([0-9]+)");
+            Match matchFourDigits = Regex.Match(sVersion, @"([0-9]+).([0-9]+).([0-9]+).([0-9]+)");
+            Match matchThreeDigits = Regex.Match(sVersion, @"([0-9]+).([0-9]+).([0-9]+)");
 
             // A failed Match has no captures, so this is the success test.
             if (matchFourDigits.Captures.Count > 0)
             {
-              iIdxFourDigits = sSearchWord.IndexOf(matchFourDigits.Value);
+              iIdxFourDigits = sVersion.IndexOf(matchFourDigits.Value);
             }
             if (matchThreeDigits.Captures.Count > 0)
             {
-              iIdxThreeDigits = sSearchWord.IndexOf(matchThreeDigits.Value);
+              iIdxThreeDigits = sVersion.IndexOf(matchThreeDigits.Value);
             }
             if ((iIdxFourDigits < Int32.MaxValue) && (iIdxFourDigits <= iIdxThreeDigits))
             {
-              sSearchWord = matchFourDigits.Value;
+              sVersion = matchFourDigits.Value;
             }
             else if (iIdxThreeDigits < Int32.MaxValue)
             {
-              sSearchWord = matchThreeDigits.Value;
+              sVersion = matchThreeDigits.Value;
             }
             else
             {
-              sSearchWord = null;
+              sVersion = null;
             }
           }
         }
       }
       // Null on every failure path. Callers append it to button text, where null adds nothing
       // after the line break.
-      return sSearchWord;
+      return sVersion;
     }
 
     private void MainForm_Load(object sender, EventArgs e)
