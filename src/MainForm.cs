@@ -637,11 +637,11 @@ namespace GarviTia
       screen_height = Screen.PrimaryScreen.Bounds.Height;
       Console.WriteLine(" Screen Size {0} {1} ", screen_width, screen_height);
 
-      // Screens below 800x600 get 640x480, which equals MinimumSize; all others get MaximumSize
-      // (800x685). The result is saved to the settings.
+      // Screens below 800x600 get MinimumSize (640x480); all others get MaximumSize (800x685).
+      // The result is saved to the settings.
       if (screen_width < 800 || screen_height < 600)
       {
-        this.Size = new Size(640, 480);
+        this.Size = this.MinimumSize;
       }
       else
       {
