@@ -751,8 +751,7 @@ namespace GarviTia
       // Returns the first installer folder whose path contains "LabEXCEL" (case-sensitive) and
       // holds the exe, in the order the registry lists the names. Returns an empty string if none
       // does.
-      StringCollection strKeys = new StringCollection();
-      strKeys = GetFolderLabEXCELFromRegistry();
+      StringCollection strKeys = GetFolderLabEXCELFromRegistry();
 
       foreach (string strPath in strKeys)
       {
@@ -769,8 +768,7 @@ namespace GarviTia
 
     private string GetGeosoftPath()
     {
-      string strPath = GetPathFromRegistry("Geosoft.exe");
-      return strPath;
+      return GetPathFromRegistry("Geosoft.exe");
     }
     private string GetLevelsoftPath()
     {
@@ -785,14 +783,12 @@ namespace GarviTia
 
     private string GetDynamIIPath()
     {
-      string strPath = GetPathFromRegistry("Dynam II.exe");
-      return strPath;
+      return GetPathFromRegistry("Dynam II.exe");
     }
 
     private string GetWynsertPath()
     {
-      string strPath = GetPathFromRegistry("Wynsert.exe");
-      return strPath;
+      return GetPathFromRegistry("Wynsert.exe");
     }
 
     private void levelsoftStart_Click(object sender, EventArgs e)
@@ -1702,15 +1698,10 @@ namespace GarviTia
     /// </summary>
     private void bgInternetAccess_DoWork(object sender, DoWorkEventArgs e)
     {
-      string strUrl;
-      string strSearchWord;
-
       // Levelsoft
       if ((Properties.Settings.Default.Levelsoft != null) && (Properties.Settings.Default.Levelsoft.Contains("http")))
       {
-        strUrl = Properties.Settings.Default.LevelsoftVersionInfo;
-        strSearchWord = "LEVELSOFT PRO";
-        sVersionLevelsoft = SearchVersion(strUrl, strSearchWord);
+        sVersionLevelsoft = SearchVersion(Properties.Settings.Default.LevelsoftVersionInfo, "LEVELSOFT PRO");
       }
       else
       {
@@ -1726,9 +1717,7 @@ namespace GarviTia
       // MT-SOFT
       if ((Properties.Settings.Default.Mtsoft != null) && (Properties.Settings.Default.Mtsoft.Contains("http")))
       {
-        strUrl = Properties.Settings.Default.MTSoftVersionInfo;
-        strSearchWord = @"MT-SOFT";
-        sVersionMTSoft = SearchVersion(strUrl, strSearchWord);
+        sVersionMTSoft = SearchVersion(Properties.Settings.Default.MTSoftVersionInfo, "MT-SOFT");
       }
       else
       {
@@ -1745,9 +1734,7 @@ namespace GarviTia
       // LabEXCEL
       if ((Properties.Settings.Default.LabEXCELVersionInfo != null) && (Properties.Settings.Default.LabExcel.Contains("http")))
       {
-        strUrl = Properties.Settings.Default.LabEXCELVersionInfo;
-        strSearchWord = "LABEXCEL WyBus";
-        sVersionLabEXCEL = SearchVersion(strUrl, strSearchWord);
+        sVersionLabEXCEL = SearchVersion(Properties.Settings.Default.LabEXCELVersionInfo, "LABEXCEL WyBus");
       }
       else
       {
@@ -1782,9 +1769,7 @@ namespace GarviTia
       // DynamII
       if ((Properties.Settings.Default.DynamIIVersionInfo != null) && (Properties.Settings.Default.DynamII.Contains("http")) && (!Properties.Settings.Default.DynamII.Contains("DYNAM II - *.*.*.exe")))
       {
-        strUrl = Properties.Settings.Default.DynamIIVersionInfo;
-        strSearchWord = "DYNAM II";
-        sVersionDynamII = SearchVersion(strUrl, strSearchWord);
+        sVersionDynamII = SearchVersion(Properties.Settings.Default.DynamIIVersionInfo, "DYNAM II");
       }
       else
       {
@@ -1815,9 +1800,7 @@ namespace GarviTia
       // Wynsert
       if ((Properties.Settings.Default.Wynsert != null) && (Properties.Settings.Default.Wynsert.Contains("http")))
       {
-        strUrl = Properties.Settings.Default.WynsertVersionInfo;
-        strSearchWord = @"Wynsert";
-        sVersionWynsert = SearchVersion(strUrl, strSearchWord);
+        sVersionWynsert = SearchVersion(Properties.Settings.Default.WynsertVersionInfo, "Wynsert");
       }
       else
       {
@@ -1834,9 +1817,7 @@ namespace GarviTia
       // ZEROMATIC Configurator
       if ((Properties.Settings.Default.ZEROMATICConfigurator != null) && (Properties.Settings.Default.ZEROMATICConfigurator.Contains("http")))
       {
-        strUrl = Properties.Settings.Default.ZEROMATICConfiguratorVersionInfo;
-        strSearchWord = "ZEROMATIC Configurator";
-        sVersionZEROMATICConfigurator = SearchVersion(strUrl, strSearchWord);
+        sVersionZEROMATICConfigurator = SearchVersion(Properties.Settings.Default.ZEROMATICConfiguratorVersionInfo, "ZEROMATIC Configurator");
       }
       else
       {
@@ -1853,9 +1834,7 @@ namespace GarviTia
       // ZEROTRONIC Communicator
       if ((Properties.Settings.Default.ZEROTRONICCommunicator != null) && (Properties.Settings.Default.ZEROTRONICCommunicator.Contains("http")))
       {
-        strUrl = Properties.Settings.Default.ZEROTRONICCommunicatorVersionInfo;
-        strSearchWord = "Zerotronic Communicator";
-        sVersionZEROTRONICCommunicator = SearchVersion(strUrl, strSearchWord);
+        sVersionZEROTRONICCommunicator = SearchVersion(Properties.Settings.Default.ZEROTRONICCommunicatorVersionInfo, "Zerotronic Communicator");
         // Only this entry turns a failed web lookup into ""; the others may stay null.
         if (sVersionZEROTRONICCommunicator == null)
         {
@@ -1877,9 +1856,7 @@ namespace GarviTia
       // Firmware loader
       if ((Properties.Settings.Default.FirmwareLoaderVersionInfo != null) && (Properties.Settings.Default.FirmwareLoader.Contains("http")) && (!Properties.Settings.Default.FirmwareLoader.Contains("setup_FirmwareLoaderCalsaria.*.*.*.exe")))
       {
-        strUrl = Properties.Settings.Default.FirmwareLoaderVersionInfo;
-        strSearchWord = @"FirmwareLoaderCalsaria";
-        sVersionFirmwareLoader = SearchVersion(strUrl, strSearchWord);
+        sVersionFirmwareLoader = SearchVersion(Properties.Settings.Default.FirmwareLoaderVersionInfo, "FirmwareLoaderCalsaria");
       }
       else
       {
