@@ -804,7 +804,7 @@ namespace GarviTia
           process.StartInfo.FileName = levelsoftPath + "\\LevelPro.exe";
           process.StartInfo.Arguments = String.Empty;
           process.Start();
-          this.TerminateProgramm();
+          this.TerminateProgram();
         }
         catch (Exception)
         {
@@ -836,7 +836,7 @@ namespace GarviTia
           process.StartInfo.UseShellExecute = true;
           process.StartInfo.Arguments = String.Empty;
           process.Start();
-          this.TerminateProgramm();
+          this.TerminateProgram();
         }
         catch (Exception)
         {
@@ -864,7 +864,7 @@ namespace GarviTia
           process.StartInfo.FileName = labexcelPath + "\\LabEXCEL_WyBus.exe";
           process.StartInfo.Arguments = String.Empty;
           process.Start();
-          this.TerminateProgramm();
+          this.TerminateProgram();
         }
         catch (Exception)
         {
@@ -895,7 +895,7 @@ namespace GarviTia
           process.StartInfo.UseShellExecute = true;
           process.StartInfo.Arguments = String.Empty;
           process.Start();
-          this.TerminateProgramm();
+          this.TerminateProgram();
         }
         catch (Exception)
         {
@@ -925,7 +925,7 @@ namespace GarviTia
           process.StartInfo.UseShellExecute = true;
           process.StartInfo.Arguments = String.Empty;
           process.Start();
-          this.TerminateProgramm();
+          this.TerminateProgram();
         }
         catch (Exception)
         {
@@ -1287,7 +1287,7 @@ namespace GarviTia
                         "Important Note", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
 
           System.Diagnostics.Process.Start(Properties.Settings.Default.Levelsoft);
-          this.TerminateProgramm();
+          this.TerminateProgram();
         }
         catch (Exception)
         {
@@ -1317,7 +1317,7 @@ namespace GarviTia
                        "Important Note", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
 
         System.Diagnostics.Process.Start(Properties.Settings.Default.Mtsoft);
-        this.TerminateProgramm();
+        this.TerminateProgram();
       }
       catch (Exception)
       {
@@ -1346,7 +1346,7 @@ namespace GarviTia
                        "Important Note", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
 
         System.Diagnostics.Process.Start(Properties.Settings.Default.LabExcel);
-        this.TerminateProgramm();
+        this.TerminateProgram();
       }
       catch (Exception)
       {
@@ -1398,7 +1398,7 @@ namespace GarviTia
         System.Diagnostics.Process.Start(sPath);
         // The launcher exits only after Start returned; if Start throws, it stays open with the
         // error message.
-        this.TerminateProgramm();
+        this.TerminateProgram();
       }
       catch (Exception)
       {
@@ -1440,7 +1440,7 @@ namespace GarviTia
         }
 
         System.Diagnostics.Process.Start(sPath);
-        this.TerminateProgramm();
+        this.TerminateProgram();
       }
       catch (Exception)
       {
@@ -1482,7 +1482,7 @@ namespace GarviTia
         }
 
         System.Diagnostics.Process.Start(sPath);
-        this.TerminateProgramm();
+        this.TerminateProgram();
       }
       catch (Exception)
       {
@@ -1524,7 +1524,7 @@ namespace GarviTia
         }
 
         System.Diagnostics.Process.Start(sPath);
-        this.TerminateProgramm();
+        this.TerminateProgram();
       }
       catch (Exception)
       {
@@ -1684,7 +1684,7 @@ namespace GarviTia
     /// Environment.Exit ends the process at once, even while the background worker still runs, and
     /// no form closing events are raised.
     /// </summary>
-    private void TerminateProgramm()
+    private void TerminateProgram()
     {
       // Kill in any case
       Environment.Exit(0);
